@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using Microsoft.VisualBasic.ApplicationServices;
+
+namespace Install_Bravorio.My {
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [GeneratedCode("MyTemplate", "8.0.0.0")]
+    internal class MyApplication : ConsoleApplicationBase {
+        [DebuggerNonUserCode]
+        public MyApplication() : base() {
+        }
+    }
+}
