@@ -3,7 +3,7 @@
 import functools, http.server, os, ssl, sys
 
 d = sys.argv[1]
-os.system(f"openssl req -x509 -newkey rsa -nodes -subj /CN=downloads.example -keyout {d}/k -out {d}/c 2>/dev/null")
+os.system(f"openssl req -x509 -newkey rsa -nodes -subj /CN=downloads.example -keyout '{d}/k' -out '{d}/c' 2>/dev/null")
 tls = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
 tls.load_cert_chain(f"{d}/c", f"{d}/k")
 

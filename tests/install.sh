@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # The job's test: the built installer, in a terminal, against the stand-in server.
 cd "$(dirname "$0")/.." || exit 1
-dotnet build src || exit 1
 tmp=$(mktemp -d)
 python3 stubs/download_server.py $tmp 8765 &
 trap "kill $!; rm -rf $tmp" EXIT
+dotnet build src || exit 1
 sleep 1
 check() {
     echo "$2" > $tmp/bravorio.exe
